@@ -19,19 +19,18 @@ namespace WindowsApplication1
             // handler repaints the same eight buttons. Button8 and Button10 keep their designer
             // colours.
             BackColor = Color.FromArgb(245, 243, 244);
-            int a = 0;
-            int b = 61;
-            int c = 105;
-            // a, b and c are the red, green and blue parts. Here they give (0, 61, 105), a dark
-            // blue, under white text.
-            Button1.BackColor = Color.FromArgb(a, b, c);
-            Button2.BackColor = Color.FromArgb(a, b, c);
-            Button3.BackColor = Color.FromArgb(a, b, c);
-            Button4.BackColor = Color.FromArgb(a, b, c);
-            Button5.BackColor = Color.FromArgb(a, b, c);
-            Button6.BackColor = Color.FromArgb(a, b, c);
-            Button9.BackColor = Color.FromArgb(a, b, c);
-            Button7.BackColor = Color.FromArgb(a, b, c);
+            int red = 0;
+            int green = 61;
+            int blue = 105;
+            // Here they give (0, 61, 105), a dark blue, under white text.
+            Button1.BackColor = Color.FromArgb(red, green, blue);
+            Button2.BackColor = Color.FromArgb(red, green, blue);
+            Button3.BackColor = Color.FromArgb(red, green, blue);
+            Button4.BackColor = Color.FromArgb(red, green, blue);
+            Button5.BackColor = Color.FromArgb(red, green, blue);
+            Button6.BackColor = Color.FromArgb(red, green, blue);
+            Button9.BackColor = Color.FromArgb(red, green, blue);
+            Button7.BackColor = Color.FromArgb(red, green, blue);
             Button7.ForeColor = Color.White;
             Button1.ForeColor = Color.White;
             Button2.ForeColor = Color.White;
@@ -48,17 +47,17 @@ namespace WindowsApplication1
             WebBrowser1.Navigate(Label2.Text);
             // Light blue buttons (133, 169, 195) carry blue text on a white form.
             BackColor = Color.White;
-            int a = 133;
-            int b = 169;
-            int c = 195;
-            Button1.BackColor = Color.FromArgb(a, b, c);
-            Button2.BackColor = Color.FromArgb(a, b, c);
-            Button3.BackColor = Color.FromArgb(a, b, c);
-            Button4.BackColor = Color.FromArgb(a, b, c);
-            Button5.BackColor = Color.FromArgb(a, b, c);
-            Button6.BackColor = Color.FromArgb(a, b, c);
-            Button9.BackColor = Color.FromArgb(a, b, c);
-            Button7.BackColor = Color.FromArgb(a, b, c);
+            int red = 133;
+            int green = 169;
+            int blue = 195;
+            Button1.BackColor = Color.FromArgb(red, green, blue);
+            Button2.BackColor = Color.FromArgb(red, green, blue);
+            Button3.BackColor = Color.FromArgb(red, green, blue);
+            Button4.BackColor = Color.FromArgb(red, green, blue);
+            Button5.BackColor = Color.FromArgb(red, green, blue);
+            Button6.BackColor = Color.FromArgb(red, green, blue);
+            Button9.BackColor = Color.FromArgb(red, green, blue);
+            Button7.BackColor = Color.FromArgb(red, green, blue);
             Button7.ForeColor = Color.Blue;
             Button1.ForeColor = Color.Blue;
             Button2.ForeColor = Color.Blue;
@@ -75,17 +74,17 @@ namespace WindowsApplication1
             WebBrowser1.Navigate(Label2.Text);
             // The buttons become (9, 68, 160) with white text on a white form.
             BackColor = Color.White;
-            int a = 9;
-            int b = 68;
-            int c = 160;
-            Button1.BackColor = Color.FromArgb(a, b, c);
-            Button2.BackColor = Color.FromArgb(a, b, c);
-            Button3.BackColor = Color.FromArgb(a, b, c);
-            Button4.BackColor = Color.FromArgb(a, b, c);
-            Button5.BackColor = Color.FromArgb(a, b, c);
-            Button6.BackColor = Color.FromArgb(a, b, c);
-            Button9.BackColor = Color.FromArgb(a, b, c);
-            Button7.BackColor = Color.FromArgb(a, b, c);
+            int red = 9;
+            int green = 68;
+            int blue = 160;
+            Button1.BackColor = Color.FromArgb(red, green, blue);
+            Button2.BackColor = Color.FromArgb(red, green, blue);
+            Button3.BackColor = Color.FromArgb(red, green, blue);
+            Button4.BackColor = Color.FromArgb(red, green, blue);
+            Button5.BackColor = Color.FromArgb(red, green, blue);
+            Button6.BackColor = Color.FromArgb(red, green, blue);
+            Button9.BackColor = Color.FromArgb(red, green, blue);
+            Button7.BackColor = Color.FromArgb(red, green, blue);
             Button7.ForeColor = Color.White;
             Button1.ForeColor = Color.White;
             Button2.ForeColor = Color.White;
@@ -102,17 +101,17 @@ namespace WindowsApplication1
             WebBrowser1.Navigate(Label2.Text);
             // The buttons become (0, 51, 153) with white text on a white form.
             BackColor = Color.White;
-            int a = 0;
-            int b = 51;
-            int c = 153;
-            Button1.BackColor = Color.FromArgb(a, b, c);
-            Button2.BackColor = Color.FromArgb(a, b, c);
-            Button3.BackColor = Color.FromArgb(a, b, c);
-            Button4.BackColor = Color.FromArgb(a, b, c);
-            Button5.BackColor = Color.FromArgb(a, b, c);
-            Button6.BackColor = Color.FromArgb(a, b, c);
-            Button9.BackColor = Color.FromArgb(a, b, c);
-            Button7.BackColor = Color.FromArgb(a, b, c);
+            int red = 0;
+            int green = 51;
+            int blue = 153;
+            Button1.BackColor = Color.FromArgb(red, green, blue);
+            Button2.BackColor = Color.FromArgb(red, green, blue);
+            Button3.BackColor = Color.FromArgb(red, green, blue);
+            Button4.BackColor = Color.FromArgb(red, green, blue);
+            Button5.BackColor = Color.FromArgb(red, green, blue);
+            Button6.BackColor = Color.FromArgb(red, green, blue);
+            Button9.BackColor = Color.FromArgb(red, green, blue);
+            Button7.BackColor = Color.FromArgb(red, green, blue);
             Button7.ForeColor = Color.White;
             Button1.ForeColor = Color.White;
             Button2.ForeColor = Color.White;
@@ -144,33 +143,31 @@ namespace WindowsApplication1
             Label2.Text = "http://www.etymonline.com/index.php?allowed_in_frame=0&search=" + TextBox1.Text;
             WebBrowser1.Navigate(Label2.Text);
             // The buttons become (254, 251, 236), a near-white.
-            int a = 254;
-            int b = 251;
-            int c = 236;
-            Button1.BackColor = Color.FromArgb(a, b, c);
-            Button2.BackColor = Color.FromArgb(a, b, c);
-            Button3.BackColor = Color.FromArgb(a, b, c);
-            Button4.BackColor = Color.FromArgb(a, b, c);
-            Button5.BackColor = Color.FromArgb(a, b, c);
-            Button6.BackColor = Color.FromArgb(a, b, c);
-            Button9.BackColor = Color.FromArgb(a, b, c);
-            Button7.BackColor = Color.FromArgb(a, b, c);
+            int red = 254;
+            int green = 251;
+            int blue = 236;
+            Button1.BackColor = Color.FromArgb(red, green, blue);
+            Button2.BackColor = Color.FromArgb(red, green, blue);
+            Button3.BackColor = Color.FromArgb(red, green, blue);
+            Button4.BackColor = Color.FromArgb(red, green, blue);
+            Button5.BackColor = Color.FromArgb(red, green, blue);
+            Button6.BackColor = Color.FromArgb(red, green, blue);
+            Button9.BackColor = Color.FromArgb(red, green, blue);
+            Button7.BackColor = Color.FromArgb(red, green, blue);
 
-            // The arguments are passed as (d, g, f), not in declaration order. The colour is
-            // therefore red 111, green 0, blue 32. Renaming or reordering these variables changes
-            // the colour.
-            var d = 111;
-            var f = 32;
-            var g = 0;
-            BackColor = Color.FromArgb(d, g, f);
-            Button1.ForeColor = Color.FromArgb(d, g, f);
-            Button2.ForeColor = Color.FromArgb(d, g, f);
-            Button3.ForeColor = Color.FromArgb(d, g, f);
-            Button4.ForeColor = Color.FromArgb(d, g, f);
-            Button5.ForeColor = Color.FromArgb(d, g, f);
-            Button6.ForeColor = Color.FromArgb(d, g, f);
-            Button9.ForeColor = Color.FromArgb(d, g, f);
-            Button7.ForeColor = Color.FromArgb(d, g, f);
+            // The dark colour is red 111, green 0, blue 32, for the form and the button text.
+            int darkRed = 111;
+            int darkBlue = 32;
+            int darkGreen = 0;
+            BackColor = Color.FromArgb(darkRed, darkGreen, darkBlue);
+            Button1.ForeColor = Color.FromArgb(darkRed, darkGreen, darkBlue);
+            Button2.ForeColor = Color.FromArgb(darkRed, darkGreen, darkBlue);
+            Button3.ForeColor = Color.FromArgb(darkRed, darkGreen, darkBlue);
+            Button4.ForeColor = Color.FromArgb(darkRed, darkGreen, darkBlue);
+            Button5.ForeColor = Color.FromArgb(darkRed, darkGreen, darkBlue);
+            Button6.ForeColor = Color.FromArgb(darkRed, darkGreen, darkBlue);
+            Button9.ForeColor = Color.FromArgb(darkRed, darkGreen, darkBlue);
+            Button7.ForeColor = Color.FromArgb(darkRed, darkGreen, darkBlue);
         }
 
         private void Button6_Click(object sender, EventArgs e)
@@ -182,17 +179,17 @@ namespace WindowsApplication1
 
             // The buttons become (235, 239, 250) with black text.
             BackColor = Color.White;
-            int a = 235;
-            int b = 239;
-            int c = 250;
-            Button1.BackColor = Color.FromArgb(a, b, c);
-            Button2.BackColor = Color.FromArgb(a, b, c);
-            Button3.BackColor = Color.FromArgb(a, b, c);
-            Button4.BackColor = Color.FromArgb(a, b, c);
-            Button5.BackColor = Color.FromArgb(a, b, c);
-            Button6.BackColor = Color.FromArgb(a, b, c);
-            Button9.BackColor = Color.FromArgb(a, b, c);
-            Button7.BackColor = Color.FromArgb(a, b, c);
+            int red = 235;
+            int green = 239;
+            int blue = 250;
+            Button1.BackColor = Color.FromArgb(red, green, blue);
+            Button2.BackColor = Color.FromArgb(red, green, blue);
+            Button3.BackColor = Color.FromArgb(red, green, blue);
+            Button4.BackColor = Color.FromArgb(red, green, blue);
+            Button5.BackColor = Color.FromArgb(red, green, blue);
+            Button6.BackColor = Color.FromArgb(red, green, blue);
+            Button9.BackColor = Color.FromArgb(red, green, blue);
+            Button7.BackColor = Color.FromArgb(red, green, blue);
             Button7.ForeColor = Color.Black;
             Button1.ForeColor = Color.Black;
             Button2.ForeColor = Color.Black;
