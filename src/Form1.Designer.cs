@@ -1,5 +1,3 @@
-using System;
-
 namespace WindowsApplication1
 {
     [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated]
@@ -95,7 +93,7 @@ namespace WindowsApplication1
             this.TextBox1.AcceptsReturn = true;
             this.TextBox1.AutoCompleteMode = global::System.Windows.Forms.AutoCompleteMode.Suggest;
             this.TextBox1.AutoCompleteSource = global::System.Windows.Forms.AutoCompleteSource.HistoryList;
-            this.TextBox1.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Convert.ToByte(0));
+            this.TextBox1.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
             this.TextBox1.Location = new global::System.Drawing.Point(31, 94);
             this.TextBox1.Name = "TextBox1";
             this.TextBox1.Size = new global::System.Drawing.Size(183, 22);
@@ -105,8 +103,8 @@ namespace WindowsApplication1
             // 
             // Button1
             // 
-            this.Button1.BackColor = global::System.Drawing.Color.FromArgb(Convert.ToInt32(Convert.ToByte(224)), Convert.ToInt32(Convert.ToByte(224)), Convert.ToInt32(Convert.ToByte(224)));
-            this.Button1.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Convert.ToByte(0));
+            this.Button1.BackColor = global::System.Drawing.Color.FromArgb(224, 224, 224);
+            this.Button1.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             this.Button1.ForeColor = global::System.Drawing.Color.Navy;
             this.Button1.Location = new global::System.Drawing.Point(31, 236);
             this.Button1.Name = "Button1";
@@ -117,8 +115,8 @@ namespace WindowsApplication1
             // 
             // Button2
             // 
-            this.Button2.BackColor = global::System.Drawing.Color.FromArgb(Convert.ToInt32(Convert.ToByte(224)), Convert.ToInt32(Convert.ToByte(224)), Convert.ToInt32(Convert.ToByte(224)));
-            this.Button2.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Convert.ToByte(0));
+            this.Button2.BackColor = global::System.Drawing.Color.FromArgb(224, 224, 224);
+            this.Button2.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             this.Button2.ForeColor = global::System.Drawing.Color.Navy;
             this.Button2.Location = new global::System.Drawing.Point(31, 340);
             this.Button2.Name = "Button2";
@@ -129,8 +127,8 @@ namespace WindowsApplication1
             // 
             // Button3
             // 
-            this.Button3.BackColor = global::System.Drawing.Color.FromArgb(Convert.ToInt32(Convert.ToByte(224)), Convert.ToInt32(Convert.ToByte(224)), Convert.ToInt32(Convert.ToByte(224)));
-            this.Button3.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Convert.ToByte(0));
+            this.Button3.BackColor = global::System.Drawing.Color.FromArgb(224, 224, 224);
+            this.Button3.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             this.Button3.ForeColor = global::System.Drawing.Color.Navy;
             this.Button3.Location = new global::System.Drawing.Point(31, 289);
             this.Button3.Name = "Button3";
@@ -141,8 +139,8 @@ namespace WindowsApplication1
             // 
             // Button4
             // 
-            this.Button4.BackColor = global::System.Drawing.Color.FromArgb(Convert.ToInt32(Convert.ToByte(224)), Convert.ToInt32(Convert.ToByte(224)), Convert.ToInt32(Convert.ToByte(224)));
-            this.Button4.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Convert.ToByte(0));
+            this.Button4.BackColor = global::System.Drawing.Color.FromArgb(224, 224, 224);
+            this.Button4.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             this.Button4.ForeColor = global::System.Drawing.Color.Navy;
             this.Button4.Location = new global::System.Drawing.Point(31, 391);
             this.Button4.Name = "Button4";
@@ -163,8 +161,8 @@ namespace WindowsApplication1
             // 
             // Button5
             // 
-            this.Button5.BackColor = global::System.Drawing.Color.FromArgb(Convert.ToInt32(Convert.ToByte(224)), Convert.ToInt32(Convert.ToByte(224)), Convert.ToInt32(Convert.ToByte(224)));
-            this.Button5.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Convert.ToByte(0));
+            this.Button5.BackColor = global::System.Drawing.Color.FromArgb(224, 224, 224);
+            this.Button5.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             this.Button5.ForeColor = global::System.Drawing.Color.Navy;
             this.Button5.Location = new global::System.Drawing.Point(31, 187);
             this.Button5.Name = "Button5";
@@ -176,8 +174,8 @@ namespace WindowsApplication1
             // 
             // Button6
             // 
-            this.Button6.BackColor = global::System.Drawing.Color.FromArgb(Convert.ToInt32(Convert.ToByte(224)), Convert.ToInt32(Convert.ToByte(224)), Convert.ToInt32(Convert.ToByte(224)));
-            this.Button6.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Convert.ToByte(0));
+            this.Button6.BackColor = global::System.Drawing.Color.FromArgb(224, 224, 224);
+            this.Button6.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             this.Button6.ForeColor = global::System.Drawing.Color.Navy;
             this.Button6.Location = new global::System.Drawing.Point(31, 134);
             this.Button6.Name = "Button6";
@@ -189,7 +187,7 @@ namespace WindowsApplication1
             // Button9
             //
             this.Button9.BackColor = global::System.Drawing.Color.AliceBlue;
-            this.Button9.Font = new global::System.Drawing.Font("Modern No. 20", 12f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Convert.ToByte(0));
+            this.Button9.Font = new global::System.Drawing.Font("Modern No. 20", 12f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             this.Button9.Location = new global::System.Drawing.Point(67, 513);
             this.Button9.Name = "Button9";
             this.Button9.Size = new global::System.Drawing.Size(112, 35);
@@ -262,7 +260,7 @@ namespace WindowsApplication1
             // Label1
             // 
             this.Label1.AutoSize = true;
-            this.Label1.Font = new global::System.Drawing.Font("Papyrus", 21.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Convert.ToByte(0));
+            this.Label1.Font = new global::System.Drawing.Font("Papyrus", 21.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             this.Label1.Location = new global::System.Drawing.Point(-10, 35);
             this.Label1.Name = "Label1";
             this.Label1.Size = new global::System.Drawing.Size(268, 46);
