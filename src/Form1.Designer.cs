@@ -4,39 +4,12 @@ namespace WindowsApplication1
     public partial class Form1 : global::System.Windows.Forms.Form
     {
         private global::System.ComponentModel.IContainer components;
-        private static global::System.Collections.Generic.List<global::System.WeakReference> __ENCList = new global::System.Collections.Generic.List<global::System.WeakReference>();
 
         [global::System.Diagnostics.DebuggerNonUserCode]
         public Form1()
         {
             Load += Form1_Load;
-            __ENCAddToList(this);
             InitializeComponent();
-        }
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        private static void __ENCAddToList(object value)
-        {
-            global::System.Collections.Generic.List<global::System.WeakReference> _l = __ENCList;
-            lock(_l)
-            {
-                if (__ENCList.Count == __ENCList.Capacity)
-                {
-                    int _i = 0;
-                    for (int _j = 0; _j <= (__ENCList.Count - 1); _j += 1)
-                    {
-                        global::System.WeakReference _ref = __ENCList[_j];
-                        if (_ref.IsAlive)
-                        {
-                            if (_j != _i)
-                                __ENCList[_i] = __ENCList[_j];
-                            _i += 1;
-                        }
-                    }
-                    __ENCList.RemoveRange(_i, __ENCList.Count - _i);
-                    __ENCList.Capacity = __ENCList.Count;
-                }
-                __ENCList.Add(new global::System.WeakReference(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(value)));
-            }
         }
         [global::System.Diagnostics.DebuggerNonUserCode()]
         protected override void Dispose(bool disposing)
